@@ -9,7 +9,7 @@ public class AliveCounter : MonoBehaviour
     private static AliveCounter instance;
     
     private int aliveNumber;
-    private int playterKills;
+    private int playerKills;
     
     public static AliveCounter Instance {
         get {
@@ -37,13 +37,13 @@ public class AliveCounter : MonoBehaviour
 
     public void ChangePlayerKillsCount(int curCount)
     {
-        playterKills = curCount;
+        playerKills = curCount;
         ChangeInfoText();
     }
     
 
     private void ChangeInfoText()
     {
-        countText.text = text + aliveNumber.ToString() + "   你击杀了" + playterKills.ToString();
+        countText.text = text + aliveNumber.ToString() + "   你击杀了" + playerKills.ToString();
     }
 }
